@@ -1,0 +1,20 @@
+using BLSoft;
+using System;
+using System.Windows.Forms;
+
+namespace TwitterReaderMulti
+{
+    static class Program
+    {
+        /// <summary>
+        /// The main entry point for the application.
+        /// </summary>
+        [STAThread]
+        static void Main()
+        {
+            Application.EnableVisualStyles();
+            Application.SetCompatibleTextRenderingDefault(false);
+            SingleApplication.Run(new FormMDI());
+        }
+    }
+}
