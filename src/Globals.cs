@@ -19,7 +19,7 @@ namespace TwitterReaderMulti
         private static string settingsINI = dataDir + @"\settings.ini";
         private static bool _verboseLogging = false;
 
-        private const string USER_POOL_URL = @"http://selvetra.com/dl/TweetOutReader/userpool.xml";
+        private const string USER_POOL_URL = @"https://selvetra.com/dl/TweetOutReader/userpool.xml";
         public static string instancesFile = dataDir + @"\instances.xml";
         public static string usersDir = dataDir + @"\users";
 

@@ -24,6 +24,8 @@ namespace TwitterReaderMulti.Tests
             Assert.Equal(new[] { "ck1 cs1 user1 ak1 as1", "ck2 cs2 user2 ak2 as2" },
                 Globals.users.Select(u => string.Join(" ", u.consumerKey, u.consumerSecret, u.screenName, u.accessKey, u.accessSecret)));
             Assert.EndsWith("User Pool Accounts: 2", TodaysLog().Last());
+            // the pool holds the users' secrets: it comes through a TLS tunnel, not as a plain request
+            Assert.True(server.Received("\"CONNECT selvetra.com:443"));
         }
 
         [Fact]
