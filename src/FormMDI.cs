@@ -1,4 +1,3 @@
-using Telerik.WinControls;
 using System;
 using System.Collections.Generic;
 using System.Diagnostics;
