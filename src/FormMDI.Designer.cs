@@ -12,8 +12,8 @@ namespace TwitterReaderMulti
         private Telerik.WinControls.UI.RadMenuItem radMenuItemNewInstance;
         private Telerik.WinControls.UI.Docking.RadDock radDock;
         private Telerik.WinControls.UI.Docking.DocumentContainer documentContainer1;
-        private Telerik.WinControls.UI.RadMenuItem radMenuItem2;
-        private Telerik.WinControls.UI.RadMenuItem radMenuItem3;
+        private Telerik.WinControls.UI.RadMenuItem radMenuItemHelp;
+        private Telerik.WinControls.UI.RadMenuItem radMenuItemLogs;
         private Telerik.WinControls.UI.RadMenuItem radMenuItemReportBug;
         private Telerik.WinControls.UI.RadMenuItem radMenuItemContact;
         private Telerik.WinControls.UI.RadMenuItem radMenuItemAbout;
@@ -50,8 +50,8 @@ namespace TwitterReaderMulti
             this.radMenuItemDeleteInstance = new Telerik.WinControls.UI.RadMenuItem();
             this.radMenuSeparatorItem1 = new Telerik.WinControls.UI.RadMenuSeparatorItem();
             this.radMenuItemExit = new Telerik.WinControls.UI.RadMenuItem();
-            this.radMenuItem2 = new Telerik.WinControls.UI.RadMenuItem();
-            this.radMenuItem3 = new Telerik.WinControls.UI.RadMenuItem();
+            this.radMenuItemHelp = new Telerik.WinControls.UI.RadMenuItem();
+            this.radMenuItemLogs = new Telerik.WinControls.UI.RadMenuItem();
             this.radMenuItemReadLog = new Telerik.WinControls.UI.RadMenuItem();
             this.radMenuItemClearLog = new Telerik.WinControls.UI.RadMenuItem();
             this.radMenuItemVerboseLogging = new Telerik.WinControls.UI.RadMenuItem();
@@ -92,7 +92,7 @@ namespace TwitterReaderMulti
             this.radMenu1.Font = new System.Drawing.Font("Segoe UI", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.radMenu1.Items.AddRange(new Telerik.WinControls.RadItem[] {
             this.radMenuItemFile,
-            this.radMenuItem2});
+            this.radMenuItemHelp});
             this.radMenu1.Location = new System.Drawing.Point(0, 0);
             this.radMenu1.Name = "radMenu1";
             this.radMenu1.Size = new System.Drawing.Size(430, 23);
@@ -127,10 +127,10 @@ namespace TwitterReaderMulti
             this.radMenuItemExit.Text = "Exit";
             this.radMenuItemExit.Click += new System.EventHandler(this.radMenuItemExit_Click);
             // 
-            // radMenuItem2
+            // radMenuItemHelp
             // 
-            this.radMenuItem2.Items.AddRange(new Telerik.WinControls.RadItem[] {
-            this.radMenuItem3,
+            this.radMenuItemHelp.Items.AddRange(new Telerik.WinControls.RadItem[] {
+            this.radMenuItemLogs,
             this.radMenuItemVerboseLogging,
             this.radMenuItemReportBug,
             this.radMenuSeparatorItem2,
@@ -139,17 +139,17 @@ namespace TwitterReaderMulti
             this.radMenuItemCheckForUpdates,
             this.radMenuSeparatorItem3,
             this.radMenuItemAbout});
-            this.radMenuItem2.Name = "radMenuItem2";
-            this.radMenuItem2.Text = "Help";
+            this.radMenuItemHelp.Name = "radMenuItemHelp";
+            this.radMenuItemHelp.Text = "Help";
             // 
-            // radMenuItem3
+            // radMenuItemLogs
             // 
-            this.radMenuItem3.Items.AddRange(new Telerik.WinControls.RadItem[] {
+            this.radMenuItemLogs.Items.AddRange(new Telerik.WinControls.RadItem[] {
             this.radMenuItemReadLog,
             this.radMenuItemClearLog,
             this.radMenuItemOpenLogsDir});
-            this.radMenuItem3.Name = "radMenuItem3";
-            this.radMenuItem3.Text = "Logs";
+            this.radMenuItemLogs.Name = "radMenuItemLogs";
+            this.radMenuItemLogs.Text = "Logs";
             // 
             // radMenuItemReadLog
             // 
